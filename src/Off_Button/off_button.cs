@@ -52,7 +52,7 @@ namespace Off_Button
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
-            BackgroundImage = ClientRectangle.Contains(e.Location) ? img_on : img_back;
+            BackgroundImage = img_on;
             base.OnMouseUp(e);
             if (!ClientRectangle.Contains(PointToClient(MousePosition)))
             {
