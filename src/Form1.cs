@@ -19,7 +19,7 @@ namespace demo_off
         {
             // Four buttons share this through MouseClick; the sender's Text tells which one was
             // pressed.
-            MessageBox.Show("Source:"+((Button)(sender)).Text.ToString());
+            MessageBox.Show("Source:"+((Button)sender).Text);
         }
 
         private void button1_Click(object sender, EventArgs e)
